@@ -28,7 +28,7 @@ namespace CALMENO.Utilities.Example
     {
         public static int Main(string[] args)
         {
-            ServiceErrorListener.Instance.OnServiceError += (sender, e) => Console.WriteLine("Service error: " + e.Error.Message);
+            ServiceErrorListener.Instance.OnServiceError += (sender, e) => Console.WriteLine("Service error: " + e.Message);
             var service = new LocalService();
             try
             {

@@ -24,11 +24,12 @@ namespace CALMENO.Utilities {
         /// <param name="ex">Exception representing the error that has been thrown.</param>
         /// <param name="service">Service in which the error occurred.</param>
         public ServiceErrorEventArgs(Exception ex, IService service) {
-            // Both values are stored exactly as passed, and null is not rejected. Their private
-            // setters keep them fixed after construction, so every handler sees the same service
-            // and error.
+            // Both values are stored exactly as passed, and null is not rejected; Message is the
+            // error's message, or null without an error. Their private setters keep them fixed
+            // after construction, so every handler sees the same service and error.
             Service = service;
             Error = ex;
+            Message = ex?.Message;
         }
     }
 }

@@ -32,6 +32,7 @@ namespace CALMENO.Utilities.Tests
             Assert.Same(ServiceErrorListener.Instance, sender);
             Assert.Same(service, received.Service);
             Assert.Same(error, received.Error);
+            Assert.Equal("failed", received.Message);
         }
 
         [Fact]
