@@ -6,7 +6,7 @@ using Xunit;
 
 namespace CALMENO.Utilities.Tests
 {
-    public class Foo : Configuration<Foo>
+    public class ServerSettings : Configuration<ServerSettings>
     {
         public string Name { get; set; }
         public int Port { get; set; }
@@ -19,20 +19,20 @@ namespace CALMENO.Utilities.Tests
         {
             var stream = new MemoryStream(Encoding.UTF8.GetBytes("{\"Name\":\"api\",\"Port\":8080}"));
 
-            Foo foo = Foo.Load(stream);
+            ServerSettings settings = ServerSettings.Load(stream);
 
-            Assert.Equal("api", foo.Name);
-            Assert.Equal(8080, foo.Port);
+            Assert.Equal("api", settings.Name);
+            Assert.Equal(8080, settings.Port);
             Assert.False(stream.CanRead);
         }
 
         [Fact]
         public void NullStreamAndMalformedJsonThrowConfigurationException()
         {
-            var fromNull = Assert.Throws<ConfigurationException>(() => Foo.Load(null));
+            var fromNull = Assert.Throws<ConfigurationException>(() => ServerSettings.Load(null));
             Assert.IsType<System.ArgumentNullException>(fromNull.InnerException);
 
-            var fromJson = Assert.Throws<ConfigurationException>(() => Foo.Deserialize("{\"Name\":"));
+            var fromJson = Assert.Throws<ConfigurationException>(() => ServerSettings.Deserialize("{\"Name\":"));
             Assert.IsAssignableFrom<JsonException>(fromJson.InnerException);
             Assert.Equal(fromJson.InnerException.Message, fromJson.Message);
         }
